@@ -1,0 +1,4 @@
+public class WebSettings {
+
+	public static int flickShootInterval = 3600;
+}
